@@ -72,9 +72,8 @@ namespace WindowsFormsApplication1
             {
                 sayi1 = Convert.ToDouble(ilkSayilar);
                 sayi2 = Convert.ToDouble(ikinciSayilar);
-                // Any operand equal to zero takes the error path, whatever the operator, so "5+0"
-                // and "0*3" both show the error. Division by zero is caught here too.
-                if (sayi1 == 0 || sayi2 == 0)
+                // Only a division by zero takes the error path; "5+0" and "0*3" have a result.
+                if (islem == "/" && sayi2 == 0)
                 {
                     // Full reset, the same as the catch block, so the next digit starts a new
                     // first operand.
