@@ -16,6 +16,11 @@ namespace WindowsFormsApplication1
         string ilkSayilar = "";
         string ikinciSayilar = "";
         /// <summary>
+        /// Set by a successful =; the next digit or comma then starts a new first operand instead
+        /// of being appended to the result.
+        /// </summary>
+        bool yeniSayi = false;
+        /// <summary>
         /// Holds one of "", "+", "-", "*" or "/".
         /// </summary>
         string islem = "";
@@ -47,7 +52,7 @@ namespace WindowsFormsApplication1
 
         private void btnBir_Click(object sender, EventArgs e)
         {
-            if (islem == "") { ilkSayilar = ilkSayilar + "1"; }
+            if (islem == "") { ilkSayilar = (yeniSayi ? "" : ilkSayilar) + "1"; yeniSayi = false; }
             else { ikinciSayilar = ikinciSayilar + "1"; }
             // txtSonuc2 shows the expression being typed; txtSonuc shows the last result or the
             // error.
@@ -57,11 +62,13 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Setting the operator also switches digit input to the second operand. Pressing another
-        /// operator replaces this one. If it is pressed before any digit, the first operand stays
+        /// operator replaces this one; once a second operand is typed, = runs first and its result
+        /// becomes the first operand. If it is pressed before any digit, the first operand stays
         /// empty and = goes to the error path.
         /// </summary>
         private void btnToplama_Click(object sender, EventArgs e)
         {
+            if (ikinciSayilar != "") { btnEsittir_Click(sender, e); }
             islem = "+";
             txtSonuc2.Text = ilkSayilar + islem;
         }
@@ -107,10 +114,10 @@ namespace WindowsFormsApplication1
                     ilkSayilar = sonuc.ToString();
                     sonuc = 0;
                     ikinciSayilar = "";
-                    // The expression line shows "0" while ilkSayilar still holds the result. A
-                    // digit pressed next is appended to the result, so a result of 12 followed by
-                    // 3 gives 123.
+                    // The expression line shows "0" while ilkSayilar still holds the result for
+                    // the next operator; a digit or comma pressed next starts a new number.
                     txtSonuc2.Text = "0";
+                    yeniSayi = true;
                     islem = "";
 
                 }
@@ -131,81 +138,84 @@ namespace WindowsFormsApplication1
 
         private void btnIkı_Click(object sender, EventArgs e)
         {
-            if (islem == "") { ilkSayilar = ilkSayilar + "2"; }
+            if (islem == "") { ilkSayilar = (yeniSayi ? "" : ilkSayilar) + "2"; yeniSayi = false; }
             else { ikinciSayilar = ikinciSayilar + "2"; }
             txtSonuc2.Text = ilkSayilar + islem + ikinciSayilar;
         }
 
         private void btnUc_Click(object sender, EventArgs e)
         {
-            if (islem == "") { ilkSayilar = ilkSayilar + "3"; }
+            if (islem == "") { ilkSayilar = (yeniSayi ? "" : ilkSayilar) + "3"; yeniSayi = false; }
             else { ikinciSayilar = ikinciSayilar + "3"; }
             txtSonuc2.Text = ilkSayilar + islem + ikinciSayilar;
         }
 
         private void btnDort_Click(object sender, EventArgs e)
         {
-            if (islem == "") { ilkSayilar = ilkSayilar + "4"; }
+            if (islem == "") { ilkSayilar = (yeniSayi ? "" : ilkSayilar) + "4"; yeniSayi = false; }
             else { ikinciSayilar = ikinciSayilar + "4"; }
             txtSonuc2.Text = ilkSayilar + islem + ikinciSayilar;
         }
 
         private void btnBes_Click(object sender, EventArgs e)
         {
-            if (islem == "") { ilkSayilar = ilkSayilar + "5"; }
+            if (islem == "") { ilkSayilar = (yeniSayi ? "" : ilkSayilar) + "5"; yeniSayi = false; }
             else { ikinciSayilar = ikinciSayilar + "5"; }
             txtSonuc2.Text = ilkSayilar + islem + ikinciSayilar;
         }
 
         private void btnAlti_Click(object sender, EventArgs e)
         {
-            if (islem == "") { ilkSayilar = ilkSayilar + "6"; }
+            if (islem == "") { ilkSayilar = (yeniSayi ? "" : ilkSayilar) + "6"; yeniSayi = false; }
             else { ikinciSayilar = ikinciSayilar + "6"; }
             txtSonuc2.Text = ilkSayilar + islem + ikinciSayilar;
         }
 
         private void btnYedi_Click(object sender, EventArgs e)
         {
-            if (islem == "") { ilkSayilar = ilkSayilar + "7"; }
+            if (islem == "") { ilkSayilar = (yeniSayi ? "" : ilkSayilar) + "7"; yeniSayi = false; }
             else { ikinciSayilar = ikinciSayilar + "7"; }
             txtSonuc2.Text = ilkSayilar + islem + ikinciSayilar;
         }
 
         private void btnSekiz_Click(object sender, EventArgs e)
         {
-            if (islem == "") { ilkSayilar = ilkSayilar + "8"; }
+            if (islem == "") { ilkSayilar = (yeniSayi ? "" : ilkSayilar) + "8"; yeniSayi = false; }
             else { ikinciSayilar = ikinciSayilar + "8"; }
             txtSonuc2.Text = ilkSayilar + islem + ikinciSayilar;
         }
 
         private void btnDokuz_Click(object sender, EventArgs e)
         {
-            if (islem == "") { ilkSayilar = ilkSayilar + "9"; }
+            if (islem == "") { ilkSayilar = (yeniSayi ? "" : ilkSayilar) + "9"; yeniSayi = false; }
             else { ikinciSayilar = ikinciSayilar + "9"; }
             txtSonuc2.Text = ilkSayilar + islem + ikinciSayilar;
         }
 
         private void btnCikarma_Click(object sender, EventArgs e)
         {
+            if (ikinciSayilar != "") { btnEsittir_Click(sender, e); }
             islem = "-";
             txtSonuc2.Text = ilkSayilar + islem;
         }
 
         private void btnCarpma_Click(object sender, EventArgs e)
         {
+            if (ikinciSayilar != "") { btnEsittir_Click(sender, e); }
             islem = "*";
             txtSonuc2.Text = ilkSayilar + islem;
         }
 
         private void btnBolme_Click(object sender, EventArgs e)
         {
+            if (ikinciSayilar != "") { btnEsittir_Click(sender, e); }
             islem = "/";
             txtSonuc2.Text = ilkSayilar + islem;
         }
 
         private void btnSifir_Click(object sender, EventArgs e)
         {
-            if (islem == "") { ilkSayilar = ilkSayilar + "0"; }
+            if (islem == "") { ilkSayilar = (yeniSayi ? "" : ilkSayilar) + "0"; yeniSayi = false; }
             else { ikinciSayilar = ikinciSayilar + "0"; }
             txtSonuc2.Text = ilkSayilar + islem + ikinciSayilar;
         }
@@ -243,6 +253,8 @@ namespace WindowsFormsApplication1
                         // no-op in that case.
                         ilkSayilar = ilkSayilar.Substring(0, ilkSayilar.Length - 1);
                         txtSonuc2.Text = ilkSayilar;
+                        // The operand shown is being edited now, so digits typed next extend it, even after =.
+                        yeniSayi = false;
                     }
                     catch (Exception) { }
                 }
@@ -257,6 +269,14 @@ namespace WindowsFormsApplication1
                 }
             }
 
+        }
+
+        /// <summary>
+        /// Enter goes on to Form1_KeyDown as =; otherwise the focused button would take it as a click.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return keyData != Keys.Enter && base.ProcessDialogKey(keyData);
         }
 
         /// <summary>
@@ -362,7 +382,7 @@ namespace WindowsFormsApplication1
         {
             // Nothing limits the number of commas. An operand that does not parse goes to the
             // error path of =.
-            if (islem == "") { ilkSayilar = ilkSayilar + ","; txtSonuc2.Text = ilkSayilar; }
+            if (islem == "") { ilkSayilar = (yeniSayi ? "" : ilkSayilar) + ","; yeniSayi = false; txtSonuc2.Text = ilkSayilar; }
             else { ikinciSayilar = ikinciSayilar + ","; txtSonuc2.Text = ilkSayilar + islem + ikinciSayilar; }
         }
 
@@ -528,6 +548,7 @@ namespace WindowsFormsApplication1
             // Opens modally, so the calculator takes no input until the dialog closes.
             hakkinda mesaj = new hakkinda();
             mesaj.ShowDialog();
+            mesaj.Dispose();
         }
     }
 }

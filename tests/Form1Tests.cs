@@ -37,10 +37,15 @@ namespace WindowsFormsApplication1.Tests
             }
         }
 
-        static void Key(Form form, Keys key)
+        // A key down as the message loop hands it to the focused control: dialog keys first, then WndProc.
+        static void Key(Control focused, Keys key)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(form, new object[] { new KeyEventArgs(key) });
+            var keyDown = Message.Create(focused.Handle, 0x100, (System.IntPtr)key, System.IntPtr.Zero);
+            if (!focused.PreProcessMessage(ref keyDown))
+            {
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(focused, new object[] { keyDown });
+            }
         }
 
         static string Result(Form form) { return form.Controls["txtSonuc"].Text; }
@@ -102,6 +107,11 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("14", Result(form));
                 Press(form, "/4=");
                 Assert.Equal("3,5", Result(form));
+                // A digit after = starts a new number; an operator after a second operand evaluates first.
+                Press(form, "8+1=");
+                Assert.Equal("9", Result(form));
+                Press(form, "5+3-2=");
+                Assert.Equal("6", Result(form));
             }
         }
 
@@ -154,6 +164,8 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("1", Expression(form));
                 Press(form, "+34<<<");
                 Assert.Equal("1+", Expression(form));
+                Press(form, "11=<4");
+                Assert.Equal("14", Expression(form));
             }
         }
 
@@ -176,6 +188,12 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("14", Result(form));
                 Key(form, Keys.C);
                 Assert.Equal("0", Result(form));
+                // Enter after a mouse click is =, not another click of the focused button.
+                Press(form, "5+3");
+                form.Controls["btnUc"].Focus();
+                Key(form.Controls["btnUc"], Keys.Enter);
+                Assert.Equal("8", Result(form));
+                Assert.Equal("0", Expression(form));
             }
         }
 
