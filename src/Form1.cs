@@ -253,7 +253,8 @@ namespace WindowsFormsApplication1
                         // no-op in that case.
                         ilkSayilar = ilkSayilar.Substring(0, ilkSayilar.Length - 1);
                         txtSonuc2.Text = ilkSayilar;
-                        // The operand shown is being edited now, so digits typed next extend it, even after =.
+                        // The operand shown is being edited now, so digits typed next extend it,
+                        // even after =.
                         yeniSayi = false;
                     }
                     catch (Exception) { }
